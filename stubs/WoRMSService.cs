@@ -54,8 +54,6 @@ namespace Stubs {
             XElement valid = Taxon(record.valid_AphiaID);
             record.valid_name = Name(valid);
             record.valid_authority = (string)valid.Attribute("authority");
-            record.url = "http://www.marinespecies.org/aphia.php?p=taxdetails&id=" + record.AphiaID;
-            record.lsid = "urn:lsid:marinespecies.org:taxname:" + record.AphiaID;
             foreach (XElement parent in Lineage(taxon))
                 typeof(AphiaRecord).GetField(((string)parent.Attribute("rank")).ToLowerInvariant())?.SetValue(record, Name(parent));
             return record;
@@ -152,13 +150,14 @@ namespace Stubs {
         public getAphiaDistributionsByIDResponse getAphiaDistributionsByID(getAphiaDistributionsByIDRequest request) =>
             new getAphiaDistributionsByIDResponse(Of(request.AphiaID, "distribution").Select(Program.Fill<Distribution>).ToArray());
 
+        AphiaRank[] Ranks(int kingdom, Func<AphiaRank, bool> match) =>
+            data.Elements("rank").Select(Program.Fill<AphiaRank>).Where(r => r.AphiaID == kingdom && match(r)).ToArray();
+
         public getAphiaTaxonRanksByIDResponse getAphiaTaxonRanksByID(getAphiaTaxonRanksByIDRequest request) =>
-            new getAphiaTaxonRanksByIDResponse(data.Elements("rank").Select(Program.Fill<AphiaRank>)
-                .Where(r => r.taxonRankID == request.taxonRankID && r.AphiaID == request.AphiaID).ToArray());
+            new getAphiaTaxonRanksByIDResponse(Ranks(request.AphiaID, r => r.taxonRankID == request.taxonRankID));
 
         public getAphiaTaxonRanksByNameResponse getAphiaTaxonRanksByName(getAphiaTaxonRanksByNameRequest request) =>
-            new getAphiaTaxonRanksByNameResponse(data.Elements("rank").Select(Program.Fill<AphiaRank>)
-                .Where(r => string.Equals(r.taxonRank, request.taxonRank, StringComparison.OrdinalIgnoreCase) && r.AphiaID == request.AphiaID).ToArray());
+            new getAphiaTaxonRanksByNameResponse(Ranks(request.AphiaID, r => string.Equals(r.taxonRank, request.taxonRank, StringComparison.OrdinalIgnoreCase)));
 
         public getAphiaRecordsByTaxonRankIDResponse getAphiaRecordsByTaxonRankID(getAphiaRecordsByTaxonRankIDRequest request) =>
             new getAphiaRecordsByTaxonRankIDResponse(Page(taxa.Where(t => Id(t, "taxonRankID") == request.taxonRankID

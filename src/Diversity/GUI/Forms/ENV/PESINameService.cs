@@ -1,8 +1,6 @@
 namespace DiversityWorkbench.eu.eu_nomen.www {
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
     [System.Web.Services.WebServiceBindingAttribute(Name="PESINameServiceBinding", Namespace="http://PESI/v0.5")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(PESIRecord))]
     public partial class PESINameService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private System.Threading.SendOrPostCallback getGUIDOperationCompleted;

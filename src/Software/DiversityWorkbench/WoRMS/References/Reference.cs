@@ -2,7 +2,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string scientificname;
 
@@ -20,7 +19,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int @return;
 
@@ -34,7 +32,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecords", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string scientificname;
 
@@ -64,7 +61,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -78,7 +74,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaNameByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaNameByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -92,7 +87,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaNameByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaNameByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string @return;
 
@@ -106,7 +100,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -120,7 +113,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord @return;
 
@@ -134,7 +126,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByIDs", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByIDsRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int[] aphiaids;
 
@@ -148,7 +139,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByIDsResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByIDsResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -162,7 +152,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordByExtID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordByExtIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string id;
 
@@ -180,7 +169,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordByExtIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordByExtIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord @return;
 
@@ -194,7 +182,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getExtIDbyAphiaID", WrapperNamespace="http://aphia/v1.0")]
     public class getExtIDbyAphiaIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -212,7 +199,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getExtIDbyAphiaIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getExtIDbyAphiaIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string[] @return;
 
@@ -226,7 +212,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByNames", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByNamesRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string[] scientificnames;
 
@@ -252,7 +237,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByNamesResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByNamesResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[][] @return;
 
@@ -266,7 +250,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByVernacular", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByVernacularRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string vernacular;
 
@@ -288,7 +271,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByVernacularResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByVernacularResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -302,7 +284,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByDate", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByDateRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string startdate;
 
@@ -328,7 +309,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaRecordsByDateResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaRecordsByDateResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -342,7 +322,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaClassificationByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaClassificationByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -356,7 +335,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaClassificationByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaClassificationByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public Classification @return;
 
@@ -370,7 +348,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getSourcesByAphiaID", WrapperNamespace="http://aphia/v1.0")]
     public class getSourcesByAphiaIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -384,7 +361,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getSourcesByAphiaIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getSourcesByAphiaIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public Source[] @return;
 
@@ -398,7 +374,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaSynonymsByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaSynonymsByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -416,7 +391,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaSynonymsByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaSynonymsByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -430,7 +404,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaVernacularsByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaVernacularsByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -444,7 +417,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaVernacularsByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaVernacularsByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public Vernacular[] @return;
 
@@ -458,7 +430,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaChildrenByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaChildrenByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -480,7 +451,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaChildrenByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaChildrenByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[] @return;
 
@@ -494,7 +464,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAphiaRecordsByNames", WrapperNamespace="http://aphia/v1.0")]
     public class matchAphiaRecordsByNamesRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public string[] scientificnames;
 
@@ -512,7 +481,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAphiaRecordsByNamesResponse", WrapperNamespace="http://aphia/v1.0")]
     public class matchAphiaRecordsByNamesResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRecord[][] @return;
 
@@ -526,7 +494,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaDistributionsByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaDistributionsByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int AphiaID;
 
@@ -540,7 +507,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaDistributionsByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaDistributionsByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public Distribution[] @return;
 
@@ -554,7 +520,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaTaxonRanksByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaTaxonRanksByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int taxonRankID;
 
@@ -572,7 +537,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaTaxonRanksByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaTaxonRanksByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRank[] @return;
 
@@ -586,7 +550,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaTaxonRanksByNameResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaTaxonRanksByNameResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AphiaRank[] @return;
 
@@ -600,7 +563,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaAttributeKeysByID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaAttributeKeysByIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int id;
 
@@ -618,7 +580,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaAttributeKeysByIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaAttributeKeysByIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public AttributeKey[] @return;
 
@@ -632,7 +593,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaAttributeValuesByCategoryID", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaAttributeValuesByCategoryIDRequest {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int id;
 
@@ -646,7 +606,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaIDsByAttributeKeyIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaIDsByAttributeKeyIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public int[] @return;
 
@@ -660,7 +619,6 @@ namespace DiversityWorkbench.WoRMS {
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="getAphiaAttributesByAphiaIDResponse", WrapperNamespace="http://aphia/v1.0")]
     public class getAphiaAttributesByAphiaIDResponse {
-
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
         public Attribute[] @return;
 
