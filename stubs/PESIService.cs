@@ -31,25 +31,26 @@ namespace Stubs {
             XElement call = XElement.Load(context.Request.InputStream).Descendants().First(e => e.Name.LocalName == "Body").Elements().First();
             string operation = call.Name.LocalName;
             Func<string, string> part = name => (string)call.Elements().FirstOrDefault(e => e.Name.LocalName == name);
-            object result;
             if (operation == "getGUID")
-                result = records.FirstOrDefault(r => r.scientificname == part("scientificname"))?.GUID;
+                Reply(context, operation, records.FirstOrDefault(r => r.scientificname == part("scientificname"))?.GUID);
             else if (operation == "getPESINameByGUID")
-                result = records.FirstOrDefault(r => r.GUID == part("GUID"))?.scientificname;
+                Reply(context, operation, records.FirstOrDefault(r => r.GUID == part("GUID"))?.scientificname);
             else if (operation == "getPESIRecordByGUID")
-                result = records.FirstOrDefault(r => r.GUID == part("GUID"));
+                Reply(context, operation, records.FirstOrDefault(r => r.GUID == part("GUID")));
             else
-                result = records.Where(r => XmlConvert.ToBoolean(part("like")) ? r.scientificname.StartsWith(part("scientificname"))
-                    : r.scientificname == part("scientificname")).ToArray();
-            Type type = operation == "getPESIRecordByGUID" ? typeof(PESIRecord) : operation == "getPESIRecords" ? typeof(PESIRecord[]) : typeof(string);
+                Reply(context, operation, records.Where(r => XmlConvert.ToBoolean(part("like")) ? r.scientificname.StartsWith(part("scientificname"))
+                    : r.scientificname == part("scientificname")).ToArray());
+        }
+
+        static void Reply<T>(HttpListenerContext context, string operation, T result) {
             XmlMembersMapping mapping = new SoapReflectionImporter().ImportMembersMapping(operation + "Response", "http://PESI/v0.5",
-                new[] { new XmlReflectionMember { MemberName = "return", MemberType = type } }, true, true);
+                new[] { new XmlReflectionMember { MemberName = "return", MemberType = typeof(T) } }, true, true);
             context.Response.ContentType = "text/xml; charset=utf-8";
             using (XmlWriter writer = XmlWriter.Create(context.Response.OutputStream)) {
                 writer.WriteStartElement("soap", "Envelope", "http://schemas.xmlsoap.org/soap/envelope/");
                 writer.WriteStartElement("soap", "Body", "http://schemas.xmlsoap.org/soap/envelope/");
                 writer.WriteAttributeString("soap", "encodingStyle", "http://schemas.xmlsoap.org/soap/envelope/", "http://schemas.xmlsoap.org/soap/encoding/");
-                XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0].Serialize(writer, new[] { result });
+                XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0].Serialize(writer, new object[] { result });
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
